@@ -98,10 +98,10 @@ namespace Pellafen.Clover
 
 			TripletRestMask = 0x00040000,
 
-			TripletRest8 = TripletMask + 120, // 3連8分休符
-			TripletRest4 = TripletMask + 240, // 3連4分休符
-			TripletRest2 = TripletMask + 480, // 3連2分休符
-			TripletRest1 = TripletMask + 960, // 3連全休符
+			TripletRest8 = TripletRestMask + 120, // 3連8分休符
+			TripletRest4 = TripletRestMask + 240, // 3連4分休符
+			TripletRest2 = TripletRestMask + 480, // 3連2分休符
+			TripletRest1 = TripletRestMask + 960, // 3連全休符
 
 			// 音価配置予約地帯 start
 
@@ -113,9 +113,9 @@ namespace Pellafen.Clover
 
 			SextupletRestMask = 0x00060000,
 
-			SextupletRest4 = SextupletMask + 240, // 6連4分休符
-			SextupletRest2 = SextupletMask + 480, // 6連2分休符
-			SextupletRest1 = SextupletMask + 960, // 6連全休符
+			SextupletRest4 = SextupletRestMask + 240, // 6連4分休符
+			SextupletRest2 = SextupletRestMask + 480, // 6連2分休符
+			SextupletRest1 = SextupletRestMask + 960, // 6連全休符
 
 			// 音価配置予約地帯 end
 
