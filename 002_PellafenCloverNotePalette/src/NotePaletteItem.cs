@@ -23,14 +23,14 @@ namespace Pellafen.Clover.NotePalette
 			// since it is dropped onto a note; other symbols drag as their own icon.
 			switch (NoteCategory.GetNoteCategory(id))
 			{
-				case NoteItemID.IDCategoryNote:
-				case NoteItemID.IDCategoryTriplet:
-				case NoteItemID.IDCategorySextuplet:
+				case NoteItemID.NoteMask:
+				case NoteItemID.TripletMask:
+				case NoteItemID.SextupletMask:
 					this.GhostImage = ImageNoteHead;
 					break;
 
-				case NoteItemID.IDCategoryUtility:
-					if (id == NoteItemID.SymbolAnote)
+				case NoteItemID.SymbolMask:
+					if (id == NoteItemID.SymbolHarmony)
 						this.GhostImage = ImageNoteHead;
 					else
 						this.GhostImage = image;

@@ -35,65 +35,65 @@ namespace Pellafen.Clover.NotePalette
         /// </summary>
         public static readonly NoteItemID[] NoteListNormalDotted = new NoteItemID[]
         {
-            NoteItemID.Note_Whole,
-            NoteItemID.Note_DottedHalf,
-            NoteItemID.Note_Half,
-            NoteItemID.Note_DottedQuarter,
-            NoteItemID.Note_Quarter,
-            NoteItemID.Note_DottedEighth,
-            NoteItemID.Note_Eighth,
-            NoteItemID.Note_Dotted16th,
-            NoteItemID.Note_16th,
-            NoteItemID.Note_32nd,
-            NoteItemID.Rest_Whole,
-            NoteItemID.Rest_DottedHalf,
-            NoteItemID.Rest_Half,
-            NoteItemID.Rest_DottedQuarter,
-            NoteItemID.Rest_Quarter,
-            NoteItemID.Rest_DottedEighth,
-            NoteItemID.Rest_Eighth,
-            NoteItemID.Rest_Dotted16th,
-            NoteItemID.Rest_16th,
-            NoteItemID.Rest_32nd,
+            NoteItemID.Note1,
+            NoteItemID.Note2D,
+            NoteItemID.Note2,
+            NoteItemID.Note4D,
+            NoteItemID.Note4,
+            NoteItemID.Note8D,
+            NoteItemID.Note8,
+            NoteItemID.Note16D,
+            NoteItemID.Note16,
+            NoteItemID.Note32,
+            NoteItemID.Rest1,
+            NoteItemID.Rest2D,
+            NoteItemID.Rest2,
+            NoteItemID.Rest4D,
+            NoteItemID.Rest4,
+            NoteItemID.Rest8D,
+            NoteItemID.Rest8,
+            NoteItemID.Rest16D,
+            NoteItemID.Rest16,
+            NoteItemID.Rest32,
         };
         /// <summary>
         /// Provides the double dotted note category list.
         /// </summary>
         public static readonly NoteItemID[] NoteListDoubleDotted = new NoteItemID[]
         {
-            NoteItemID.Note_DoubleDottedHalf,
-            NoteItemID.Note_DoubleDottedQuarter,
-            NoteItemID.Note_DoubleDottedEighth,
-            NoteItemID.Rest_DoubleDottedHalf,
-            NoteItemID.Rest_DoubleDottedQuarter,
-            NoteItemID.Rest_DoubleDottedEighth,
+            NoteItemID.Note2DD,
+            NoteItemID.Note4DD,
+            NoteItemID.Note8DD,
+            NoteItemID.Rest2DD,
+            NoteItemID.Rest4DD,
+            NoteItemID.Rest8DD,
         };
         /// <summary>
         /// Provides the triplet and sextuplet note category list.
         /// </summary>
         public static readonly NoteItemID[] NoteListTripletSextuplet = new NoteItemID[]
         {
-            NoteItemID.Triplet_Whole,
-            NoteItemID.Triplet_Half,
-            NoteItemID.Triplet_Quarter,
-            NoteItemID.Triplet_Eighth,
-            NoteItemID.Sextuplet_Whole,
-            NoteItemID.Sextuplet_Half,
-            NoteItemID.Sextuplet_Quarter,
+            NoteItemID.Triplet1,
+            NoteItemID.Triplet2,
+            NoteItemID.Triplet4,
+            NoteItemID.Triplet8,
+            NoteItemID.Sextuplet1,
+            NoteItemID.Sextuplet2,
+            NoteItemID.Sextuplet4,
         };
         /// <summary>
         /// Provides the symbol note category list.
         /// </summary>
         public static readonly NoteItemID[] NoteListSymbol = new NoteItemID[]
         {
-            NoteItemID.Symbol1,
-            NoteItemID.Symbol2,
-            NoteItemID.Symbol6,
-            NoteItemID.Symbol7,
-            NoteItemID.Symbol3,
-            NoteItemID.Symbol4,
-            NoteItemID.Symbol5,
-            NoteItemID.Symbol8,
+            NoteItemID.SymbolSharp,
+            NoteItemID.SymbolWSharp,
+            NoteItemID.SymbolTie,
+            NoteItemID.SymbolHarmony,
+            NoteItemID.SymbolFlat,
+            NoteItemID.SymbolWFlat,
+            NoteItemID.SymbolNatural,
+            NoteItemID.SymbolSlash,
         };
 
         ResourceFactory _resourceFactory;
@@ -285,7 +285,7 @@ namespace Pellafen.Clover.NotePalette
         {
             List<NotePaletteItem> itemList = new List<NotePaletteItem>();
 
-            // Palette order follows the array order, so Symbol6 shows up right after Symbol2.
+            // Palette order follows the array order, so SymbolTie shows up right after SymbolWSharp.
             foreach (NoteItemID itemId in idList)
             {
                 Image itemImage = _resourceFactory.CreateNoteImage(itemId);

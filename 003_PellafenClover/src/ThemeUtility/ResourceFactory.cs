@@ -6,7 +6,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Windows.Markup;
 using System.Collections.Generic;
-using Pellafen.Clover.PathUtility;
+using Pellafen.PathUtility;
 
 namespace Pellafen.Clover.ThemeUtility
 {
