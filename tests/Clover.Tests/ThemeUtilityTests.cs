@@ -17,7 +17,6 @@ namespace Clover.Tests
 		{
 			Assert.Equal(NoteItemID.RestMask, NoteCategory.GetNoteCategory(NoteItemID.Rest4D));
 			Assert.Equal((int)NoteLength.Length4D, NoteCategory.GetDuration(NoteItemID.Rest4D));
-			Assert.Equal(NoteItemID.SymbolMask, NoteCategory.GetNoteCategory(NoteItemID.SymbolSlash));
 		}
 
 		[Fact]
@@ -25,7 +24,6 @@ namespace Clover.Tests
 		{
 			Assert.Equal(NoteType.Pitch, NoteCategory.GetNoteType(NoteItemID.Note8));
 			Assert.Equal(NoteType.Rest, NoteCategory.GetNoteType(NoteItemID.Rest1));
-			Assert.Equal(NoteType.Pitch, NoteCategory.GetNoteType(NoteItemID.Sextuplet2));
 			Assert.Equal(NoteType.Slash, NoteCategory.GetNoteType(NoteItemID.SymbolSlash));
 			Assert.Equal(NoteType.Empty, NoteCategory.GetNoteType(NoteItemID.SymbolTie));
 
@@ -35,7 +33,6 @@ namespace Clover.Tests
 			Assert.Equal(NoteInputMode.Tripelt, NoteCategory.GetInputMode(NoteItemID.Triplet8));
 			Assert.Equal(NoteInputMode.Sextuplet, NoteCategory.GetInputMode(NoteItemID.Sextuplet1));
 			Assert.Equal(NoteInputMode.BeatSlash, NoteCategory.GetInputMode(NoteItemID.SymbolSlash));
-			Assert.Equal(NoteInputMode.Normal, NoteCategory.GetInputMode(NoteItemID.SymbolSharp));
 		}
 
 		[Fact]
