@@ -316,85 +316,85 @@ namespace Pellafen.Clover
 			ReharsalMarkMask = 0x00040000,
 
 			/// <summary>
-			/// Each rehearsal mark has the XML string "reharsal", so the members below share that
-			/// one spelling.
+			/// Each rehearsal mark has its own XML string after "reharsal-", so a saved mark reads
+			/// back as the same mark.
 			/// </summary>
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-intro")]
 			ReharsalMarkIntro = ReharsalMarkMask + 1, // INTRO
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-inter")]
 			ReharsalMarkInter = ReharsalMarkMask + 2, // INTER
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-vamp")]
 			ReharsalMarkVamp = ReharsalMarkMask + 3, // VAMP
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-solo")]
 			ReharsalMarkSolo = ReharsalMarkMask + 4, // SOLO
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-end")]
 			ReharsalMarkEnd = ReharsalMarkMask + 5, // END
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-verse")]
 			ReharsalMarkVerse = ReharsalMarkMask + 6, // VERSE
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-chorus")]
 			ReharsalMarkChorus = ReharsalMarkMask + 7, // CHORUS
 
 			/// <summary>
 			/// The letter marks take offsets 8 to 17 and the number marks take offsets 18 to 25.
 			/// </summary>
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-A")]
 			ReharsalMarkA = ReharsalMarkMask + 8, // A
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-B")]
 			ReharsalMarkB = ReharsalMarkMask + 9, // B
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-C")]
 			ReharsalMarkC = ReharsalMarkMask + 10, // C
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-D")]
 			ReharsalMarkD = ReharsalMarkMask + 11, // D
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-E")]
 			ReharsalMarkE = ReharsalMarkMask + 12, // E
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-F")]
 			ReharsalMarkF = ReharsalMarkMask + 13, // F
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-G")]
 			ReharsalMarkG = ReharsalMarkMask + 14, // G
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-H")]
 			ReharsalMarkH = ReharsalMarkMask + 15, // H
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-I")]
 			ReharsalMarkI = ReharsalMarkMask + 16, // I
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-J")]
 			ReharsalMarkJ = ReharsalMarkMask + 17, // J
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-1")]
 			ReharsalMark1 = ReharsalMarkMask + 18, // 1
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-2")]
 			ReharsalMark2 = ReharsalMarkMask + 19, // 2
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-3")]
 			ReharsalMark3 = ReharsalMarkMask + 20, // 3
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-4")]
 			ReharsalMark4 = ReharsalMarkMask + 21, // 4
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-5")]
 			ReharsalMark5 = ReharsalMarkMask + 22, // 5
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-6")]
 			ReharsalMark6 = ReharsalMarkMask + 23, // 6
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-7")]
 			ReharsalMark7 = ReharsalMarkMask + 24, // 7
 
-			[System.Xml.Serialization.XmlEnum("reharsal")]
+			[System.Xml.Serialization.XmlEnum("reharsal-8")]
 			ReharsalMark8 = ReharsalMarkMask + 25, // 8
 
 			// 小節線

@@ -51,6 +51,26 @@ namespace Clover.Tests
 		}
 	}
 
+	public class XmlNameTests
+	{
+		static T ReadBack<T>(T value)
+		{
+			var serializer = new System.Xml.Serialization.XmlSerializer(typeof(T));
+			var writer = new StringWriter();
+			serializer.Serialize(writer, value);
+			return (T)serializer.Deserialize(new StringReader(writer.ToString()));
+		}
+
+		[Fact]
+		public void SavedChordPartsAndRehearsalMarksReadBackAsThemselves()
+		{
+			Assert.Equal(ChordItemID.Step26, ReadBack(ChordItemID.Step26));
+			Assert.Equal(ChordItemID.Step36, ReadBack(ChordItemID.Step36));
+			Assert.Equal(SymbolItemID.ReharsalMarkB, ReadBack(SymbolItemID.ReharsalMarkB));
+			Assert.Equal(SymbolItemID.ReharsalMark8, ReadBack(SymbolItemID.ReharsalMark8));
+		}
+	}
+
 	public class SymbolCategoryListTests
 	{
 		[Fact]

@@ -60,8 +60,7 @@ namespace Pellafen.Clover.ThemeUtility
         /// </summary>
         Step2Mask = 131072, // 1 << 17
         /// <summary>
-        /// The XML name "6" appears again in the third group; the two members stay distinct because
-        /// they belong to different groups.
+        /// The sixth of the third group is written "add6", so that "6" names this member alone.
         /// </summary>
         [XmlEnum("6")]
         Step26 = Step2Mask + 1,
@@ -92,7 +91,7 @@ namespace Pellafen.Clover.ThemeUtility
         Step3sus4 = Step3Mask + 1,
         [XmlEnum("+5")]
         Step3plus5 = Step3Mask + 2,
-        [XmlEnum("6")]
+        [XmlEnum("add6")]
         Step36 = Step3Mask + 3,
         [XmlEnum("9")]
         Step39 = Step3Mask + 4,

@@ -85,6 +85,7 @@ namespace Pellafen.Clover.ThemeUtility
             settings.IgnoreWhitespace = true;
             settings.IgnoreComments = true;
             settings.DtdProcessing = DtdProcessing.Ignore;
+            settings.CloseInput = true;
             // A pack URI relative to the theme assembly's component resources. GetResourceStream
             // throws if the assembly or the XML file cannot be found.
             Uri uri = new Uri("/" + themeName + ";component/Resources/ThemeProperties.xml",
