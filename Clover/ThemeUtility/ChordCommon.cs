@@ -460,9 +460,7 @@ namespace Pellafen.Clover.ThemeUtility
 		{
 			// The upper 16 bits of a NoteItemID hold its category and the lower 16 bits its
 			// duration. For example, 0x00020030 gives category 0x00020000 and duration 0x30 (48).
-			// This mask must stay equal to ThemeUtilityConstants.CategoryMask, or the two would
-			// split ids differently.
-			return id & unchecked((NoteItemID)(int)(0xFFFF0000));
+			return id & (NoteItemID)ThemeUtilityConstants.CategoryMask;
 		}
 
 		public static Int32 GetDuration(NoteItemID id)

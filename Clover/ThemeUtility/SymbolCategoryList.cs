@@ -63,12 +63,11 @@ namespace Pellafen.Clover.ThemeUtility
         /// Keeps the upper 16 bits, which hold the category, and clears the lower 16 bits, which
         /// number the symbol within that category. The result therefore equals one of the mask
         /// values only if every mask has zero in its lower 16 bits. For example, an id whose upper
-        /// half equals that of TempoMask returns TempoMask, whatever its lower half is. The cast is
-        /// unchecked because 0xffff0000 does not fit in a signed int.
+        /// half equals that of TempoMask returns TempoMask, whatever its lower half is.
         /// </summary>
         public static SymbolItemID GetSymbolCategory(SymbolItemID id)
         {
-            return id & unchecked((SymbolItemID)0xffff0000);
+            return id & (SymbolItemID)ThemeUtilityConstants.CategoryMask;
         }
 
 
