@@ -1,10 +1,10 @@
-using drawing = System.Windows;
+using Windows = System.Windows;
 using WForms = System.Windows.Forms;
 using Draw = System.Drawing;
 
 namespace Pellafen.Clover.DrawingUtils {
 	public static class WindowUtils {
-		public static drawing::Point GetPalettePosition(double x, double y) {
+		public static Windows::Point GetPalettePosition(double x, double y) {
 			WForms::Screen screen = WForms::Screen.FromPoint(new Draw::Point((int)x, (int)y));
 			Draw::Rectangle rcWork = screen.WorkingArea;
 			// Near the bottom edge, y becomes Bottom - 400. For example, Bottom 1080 and y 1000
@@ -23,7 +23,7 @@ namespace Pellafen.Clover.DrawingUtils {
 					x = rcWork.Left;
 				}
 			}
-			return new drawing::Point(x, y);
+			return new Windows::Point(x, y);
 		}
 	}
 }
